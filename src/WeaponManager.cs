@@ -14,7 +14,7 @@ public class WeaponManager : Singleton <WeaponManager> {
 		switch (currentWeapon)
 		{
 		case 0:
-			return (int)20;
+			return 20;
 		case 1:
 			return 30;
 		case 2:
@@ -25,7 +25,7 @@ public class WeaponManager : Singleton <WeaponManager> {
 			return 110;
 		}
 		
-		return (int)20;
+		return 20;
 	}
 
 	public void setCurrentWeapon (int index){
