@@ -49,11 +49,11 @@ public class camera_shake : MonoBehaviour
 	{
 		if (!Shaking && !called) {
 						called = true;
-						make_simple_true ();
+						start_simple_shake ();
 				}
 	}
 
-	private IEnumerator make_true(){
+	private IEnumerator start_delayed_shake(){
 		yield return new WaitForSeconds(0.5f);
 		
 		OriginalPos = transform.position;
@@ -66,7 +66,7 @@ public class camera_shake : MonoBehaviour
 		called = false;
 	}
 
-	private void make_simple_true(){
+	private void start_simple_shake(){
 
 				
 				OriginalPos = transform.position;
